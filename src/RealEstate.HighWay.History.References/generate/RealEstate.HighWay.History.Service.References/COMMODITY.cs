@@ -3,8 +3,6 @@ using System.ServiceModel;
 using System.Data;
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.Data;
-using SuperMap.RealEstate.Data.Common;
-using SuperMap.RealEstate.Interface.SessionService;
 using SuperMap.RealEstate.ServiceModel;
 
 using SuperMap.RealEstate.HighWay.History.Interface;

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.FrameWork;
-using SuperMap.RealEstate.DataRule;
 using SuperMap.RealEstate.HighWay.History.Model;
 using SuperMap.RealEstate.HighWay.History.Interface;
 using MERCHANTSENTRYModel = SuperMap.RealEstate.HighWay.History.Model.MERCHANTSENTRY;

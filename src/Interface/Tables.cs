@@ -1,0 +1,56 @@
+namespace SuperMap.RealEstate.HighWay.History.Interface
+{
+    // The business models name each table's interface and schema; nothing reads a member of them.
+    public interface IACTINSTOPINION { }
+    public class TableSchema_ACTINSTOPINION { }
+    public interface ICASHWORKER { }
+    public class TableSchema_CASHWORKER { }
+    public interface ICOMMODITY { }
+    public class TableSchema_COMMODITY { }
+    public interface ICOMMODITY_BUSINESS { }
+    public class TableSchema_COMMODITY_BUSINESS { }
+    public interface IEXPENSEBILL { }
+    public class TableSchema_EXPENSEBILL { }
+    public interface IEXPENSEDETAIL { }
+    public class TableSchema_EXPENSEDETAIL { }
+    public interface IFUNDREFUNDCONFIRM { }
+    public class TableSchema_FUNDREFUNDCONFIRM { }
+    public interface IFUNDREFUNDSPLIT { }
+    public class TableSchema_FUNDREFUNDSPLIT { }
+    public interface IHOTKEYSET { }
+    public class TableSchema_HOTKEYSET { }
+    public interface IJOINTLYSIGN { }
+    public class TableSchema_JOINTLYSIGN { }
+    public interface IMERCHANTS { }
+    public class TableSchema_MERCHANTS { }
+    public interface IMERCHANTSENTRY { }
+    public class TableSchema_MERCHANTSENTRY { }
+    public interface IMNANGEMENT { }
+    public class TableSchema_MNANGEMENT { }
+    public interface IMULTIBARCODE { }
+    public class TableSchema_MULTIBARCODE { }
+    public interface IPERCENTAGEOFCOMMISSION { }
+    public class TableSchema_PERCENTAGEOFCOMMISSION { }
+    public interface IPROINSTCOMPACT { }
+    public class TableSchema_PROINSTCOMPACT { }
+    public interface IREGISTERCOMPACT { }
+    public class TableSchema_REGISTERCOMPACT { }
+    public interface IREVENUECONFIRM { }
+    public class TableSchema_REVENUECONFIRM { }
+    public interface IREVENUESPLIT { }
+    public class TableSchema_REVENUESPLIT { }
+    public interface IRTAUTOTYPE { }
+    public class TableSchema_RTAUTOTYPE { }
+    public interface IRTCASHSHOP { }
+    public class TableSchema_RTCASHSHOP { }
+    public interface IRTMULTIBARCODE { }
+    public class TableSchema_RTMULTIBARCODE { }
+    public interface ISERVERPARTSHOP { }
+    public class TableSchema_SERVERPARTSHOP { }
+    public interface ISUPPLYACCOUNT { }
+    public class TableSchema_SUPPLYACCOUNT { }
+    public interface ITENDER { }
+    public class TableSchema_TENDER { }
+    public interface IUSERDEFINEDTYPE { }
+    public class TableSchema_USERDEFINEDTYPE { }
+}
