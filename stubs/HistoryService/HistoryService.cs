@@ -25,11 +25,14 @@ namespace SuperMap.RealEstate.HighWay.History.Service
         private MySqlConnection connection;
         private MySqlTransaction transaction;
         private long? logTransaction;
+        private bool released;
 
         private MySqlConnection Connection
         {
             get
             {
+                if (released)
+                    throw new CommunicationException("The session was released.");
                 if (connection == null)
                 {
                     connection = new MySqlConnection(ConnectionString);
@@ -76,7 +79,12 @@ namespace SuperMap.RealEstate.HighWay.History.Service
             logTransaction = null;
         }
 
-        public void ReleaseSession() => Dispose();
+        /// <summary>Closes the session's connection and ends the session: later calls in it fail.</summary>
+        public void ReleaseSession()
+        {
+            Dispose();
+            released = true;
+        }
 
         public int ExecuteNonQuery(string sqlString, Dictionary<string, object> parameters) => Command(sqlString, parameters).ExecuteNonQuery();
 
