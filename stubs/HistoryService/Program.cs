@@ -20,6 +20,10 @@ namespace SuperMap.RealEstate.HighWay.History.Service
             }
             var host = new ServiceHost(typeof(HistoryService));
             host.Open();
+            // Mono's net.tcp host loses requests of clients that come together while it is still cold: one call warms it.
+            var warmUp = new ChannelFactory<References.IService>(host.Description.Endpoints[0].Binding, host.Description.Endpoints[0].Address);
+            warmUp.CreateChannel().ExecuteNonQuery("SELECT 1", null);
+            warmUp.Close();
             Console.WriteLine("HighWay History service listening at " + host.Description.Endpoints[0].Address);
             Thread.Sleep(Timeout.Infinite);
         }

@@ -73,6 +73,7 @@ namespace HighWay.History.Tests
             client.ReleaseSession();
 
             Assert.ThrowsAny<Exception>(() => client.ExecuteNonQuery("SELECT 1", null));
+            client.Abort();
         }
 
         [Fact]
