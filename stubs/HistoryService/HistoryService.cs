@@ -123,7 +123,7 @@ namespace SuperMap.RealEstate.HighWay.History.Service
         /// <summary>The model's properties that are columns of its table: all but X_ID_Encrypt.</summary>
         private static PropertyInfo[] Columns(Type model) => model.GetProperties().Where(p => p.Name != Key(model) + "_Encrypt").ToArray();
 
-        /// <summary>Writes a record's columns with INSERT, or with REPLACE when its key is among them.</summary>
+        /// <summary>Writes a record's columns into its table with INSERT or REPLACE.</summary>
         private MySqlCommand Store(string verb, object record, IEnumerable<PropertyInfo> columns)
         {
             string names = string.Join(", ", columns.Select(p => "`" + p.Name + "`"));
@@ -151,6 +151,9 @@ namespace SuperMap.RealEstate.HighWay.History.Service
         private object Read(Type model, int id) =>
             Read(model, "`" + Key(model) + "` = @id", new Dictionary<string, object> { { "@id", id } });
 
+        private void DeleteRow(Type model, int id) =>
+            Command(string.Format("DELETE FROM `{0}` WHERE `{1}` = @id", model.Name, Key(model)), new Dictionary<string, object> { { "@id", id } }).ExecuteNonQuery();
+
         private T Insert<T>(T record, ServiceLoggingInfo loggingInfo)
         {
             long id = Store("INSERT", record, Columns(typeof(T)).Where(p => p.Name != Key(typeof(T)))).LastInsertedId;
@@ -174,8 +177,7 @@ namespace SuperMap.RealEstate.HighWay.History.Service
         private void Delete<T>(int id, ServiceLoggingInfo loggingInfo)
         {
             object before = Read(typeof(T), id);
-            Command(string.Format("DELETE FROM `{0}` WHERE `{1}` = @id", typeof(T).Name, Key(typeof(T))),
-                new Dictionary<string, object> { { "@id", id } }).ExecuteNonQuery();
+            DeleteRow(typeof(T), id);
             Log("Delete", typeof(T), before == null ? (int?)null : id, before, loggingInfo);
         }
 
@@ -285,13 +287,10 @@ namespace SuperMap.RealEstate.HighWay.History.Service
             {
                 Type model = typeof(Model.TENDER).Assembly.GetType(typeof(Model.TENDER).Namespace + "." + row.Item1);
                 if (row.Item3 == null)
-                {
-                    Command(string.Format("DELETE FROM `{0}` WHERE `{1}` = @id", model.Name, Key(model)),
-                        new Dictionary<string, object> { { "@id", row.Item2 } }).ExecuteNonQuery();
-                    continue;
-                }
-                using (var reader = System.Xml.XmlReader.Create(new StringReader(row.Item3)))
-                    Store("REPLACE", new DataContractSerializer(model).ReadObject(reader), Columns(model));
+                    DeleteRow(model, row.Item2);
+                else
+                    using (var reader = System.Xml.XmlReader.Create(new StringReader(row.Item3)))
+                        Store("REPLACE", new DataContractSerializer(model).ReadObject(reader), Columns(model));
             }
         }
 
