@@ -123,13 +123,17 @@ namespace SuperMap.RealEstate.HighWay.History.Service
         /// <summary>The model's properties that are columns of its table: all but X_ID_Encrypt.</summary>
         private static PropertyInfo[] Columns(Type model) => model.GetProperties().Where(p => p.Name != Key(model) + "_Encrypt").ToArray();
 
+        /// <summary>The record's values of those columns, as the parameters named after them.</summary>
+        private static Dictionary<string, object> Values(object record, IEnumerable<PropertyInfo> columns) =>
+            columns.ToDictionary(p => "@" + p.Name, p => p.GetValue(record));
+
         /// <summary>Writes a record's columns into its table with INSERT or REPLACE.</summary>
         private MySqlCommand Store(string verb, object record, IEnumerable<PropertyInfo> columns)
         {
             string names = string.Join(", ", columns.Select(p => "`" + p.Name + "`"));
             string values = string.Join(", ", columns.Select(p => "@" + p.Name));
             MySqlCommand command = Command(string.Format("{0} INTO `{1}` ({2}) VALUES ({3})", verb, record.GetType().Name, names, values),
-                columns.ToDictionary(p => "@" + p.Name, p => p.GetValue(record)));
+                Values(record, columns));
             command.ExecuteNonQuery();
             return command;
         }
@@ -169,7 +173,7 @@ namespace SuperMap.RealEstate.HighWay.History.Service
             PropertyInfo[] columns = Columns(typeof(T));
             string sql = string.Format("UPDATE `{0}` SET {1} WHERE `{2}` = @{2}", typeof(T).Name,
                 string.Join(", ", columns.Select(p => "`" + p.Name + "` = @" + p.Name)), Key(typeof(T)));
-            bool updated = Command(sql, columns.ToDictionary(p => "@" + p.Name, p => p.GetValue(record))).ExecuteNonQuery() > 0;
+            bool updated = Command(sql, Values(record, columns)).ExecuteNonQuery() > 0;
             Log("Update", typeof(T), updated ? id : (int?)null, before, loggingInfo);
             return updated;
         }
