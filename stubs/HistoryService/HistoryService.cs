@@ -27,12 +27,18 @@ namespace SuperMap.RealEstate.HighWay.History.Service
         private long? logTransaction;
         private bool released;
 
+        /// <summary>Fails every call of a session after its ReleaseSession.</summary>
+        private void ThrowIfReleased()
+        {
+            if (released)
+                throw new CommunicationException("The session was released.");
+        }
+
         private MySqlConnection Connection
         {
             get
             {
-                if (released)
-                    throw new CommunicationException("The session was released.");
+                ThrowIfReleased();
                 if (connection == null)
                 {
                     connection = new MySqlConnection(ConnectionString);
@@ -208,6 +214,7 @@ namespace SuperMap.RealEstate.HighWay.History.Service
         /// <summary>The session's current log transaction, made where there is none.</summary>
         public long GetCurrLogTransactionID()
         {
+            ThrowIfReleased();
             if (logTransaction == null)
             {
                 MySqlCommand command = Command("INSERT INTO LogTransaction (LogTransaction_Date) VALUES (NOW())");
@@ -220,6 +227,7 @@ namespace SuperMap.RealEstate.HighWay.History.Service
         /// <summary>The next write starts a new log transaction.</summary>
         public void InitServiceLoggingInfo()
         {
+            ThrowIfReleased();
             logTransaction = null;
         }
 

@@ -69,9 +69,10 @@ namespace HighWay.History.Tests
         public void ReleaseSessionEndsTheSession()
         {
             var client = new ServiceClient();
-            client.ExecuteNonQuery("SELECT 1", null);
+            client.TENDER_Insert(new Model.TENDER { TENDER_NAME = "released" }, null);
             client.ReleaseSession();
 
+            Assert.ThrowsAny<Exception>(() => client.GetCurrLogTransactionID());
             Assert.ThrowsAny<Exception>(() => client.ExecuteNonQuery("SELECT 1", null));
             client.Abort();
         }
