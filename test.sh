@@ -14,4 +14,11 @@ if ! (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null; then
     done
 fi
 dotnet build example
-dotnet test tests/HighWay.History.Tests
+# A test host stuck for 2 minutes is stopped; only then are the tests run once more (see the README).
+run_tests() { dotnet test tests/HighWay.History.Tests --blame-hang-timeout 2m --blame-hang-dump-type none; }
+out=$(mktemp)
+if ! run_tests 2>&1 | tee "$out"; then
+    grep -q "The specified inactivity time of" "$out" || exit 1
+    echo "The test host hung; running the tests once more."
+    run_tests
+fi
