@@ -57,6 +57,18 @@ namespace HighWay.History.Tests
             Assert.False(model.Select());
         }
 
+        [Theory]
+        [InlineData(typeof(Rtautotype))]
+        [InlineData(typeof(Rtcashshop))]
+        [InlineData(typeof(Rtmultibarcode))]
+        [InlineData(typeof(Serverpartshop))]
+        [InlineData(typeof(Supplyaccount))]
+        public void BusinessModelWithoutAKeySelectsNothing(Type businessModel)
+        {
+            dynamic model = Activator.CreateInstance(businessModel);
+            Assert.False(model.Select());
+        }
+
         [Fact]
         public void ServiceClientUpdatesAndSearchesByAnotherColumn()
         {

@@ -198,7 +198,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
         /// </summary>
         public override bool Select()
         {
-            return base.Select(RTAUTOTYPE_ID.Value);
+            return RTAUTOTYPE_ID.HasValue && base.Select(RTAUTOTYPE_ID.Value);
 
         }
         #endregion---------------------------------------------

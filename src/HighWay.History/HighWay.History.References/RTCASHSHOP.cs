@@ -153,7 +153,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
         /// </summary>
         public override bool Select()
         {
-            return base.Select(RTCASHSHOP_ID.Value);
+            return RTCASHSHOP_ID.HasValue && base.Select(RTCASHSHOP_ID.Value);
 
         }
         #endregion---------------------------------------------

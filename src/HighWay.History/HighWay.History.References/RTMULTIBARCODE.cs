@@ -183,7 +183,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
         /// </summary>
         public override bool Select()
         {
-            return base.Select(RTMULTIBARCODE_ID.Value);
+            return RTMULTIBARCODE_ID.HasValue && base.Select(RTMULTIBARCODE_ID.Value);
 
         }
         #endregion---------------------------------------------

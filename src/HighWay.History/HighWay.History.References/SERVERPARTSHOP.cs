@@ -860,7 +860,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
         /// </summary>
         public override bool Select()
         {
-            return base.Select(SERVERPARTSHOP_ID.Value);
+            return SERVERPARTSHOP_ID.HasValue && base.Select(SERVERPARTSHOP_ID.Value);
 
         }
         #endregion---------------------------------------------

@@ -405,7 +405,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
         /// </summary>
         public override bool Select()
         {
-            return base.Select(SUPPLYACCOUNT_ID.Value);
+            return SUPPLYACCOUNT_ID.HasValue && base.Select(SUPPLYACCOUNT_ID.Value);
 
         }
         #endregion---------------------------------------------
