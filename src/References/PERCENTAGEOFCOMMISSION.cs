@@ -121,7 +121,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
         /// </summary>
         public bool  Exists()
         {
-           return Exists((ValueType)PERCENTAGEOFCOMMISSION_ID.Value);
+           return Exists(PERCENTAGEOFCOMMISSION_ID.Value);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
         /// </summary>
         public override bool Select()
         {
-           return  Select((ValueType)PERCENTAGEOFCOMMISSION_ID.Value);
+           return  Select(PERCENTAGEOFCOMMISSION_ID.Value);
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
         /// </summary>
         public override void Delete()
         {
-            Delete((ValueType)PERCENTAGEOFCOMMISSION_ID.Value);
+            Delete(PERCENTAGEOFCOMMISSION_ID.Value);
         }
 
     }

@@ -393,7 +393,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
         /// </summary>
         public bool  Exists()
         {
-           return Exists((ValueType)PROINSTCOMPACT_ID.Value);
+           return Exists(PROINSTCOMPACT_ID.Value);
         }
 
         /// <summary>
@@ -401,7 +401,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
         /// </summary>
         public override bool Select()
         {
-           return  Select((ValueType)PROINSTCOMPACT_ID.Value);
+           return  Select(PROINSTCOMPACT_ID.Value);
         }
 
         /// <summary>
@@ -409,7 +409,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
         /// </summary>
         public override void Delete()
         {
-            Delete((ValueType)PROINSTCOMPACT_ID.Value);
+            Delete(PROINSTCOMPACT_ID.Value);
         }
 
     }

@@ -1610,7 +1610,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
 		///</summary>
 		public bool Exists()
 		{
-			return base.Exists((ValueType)REGISTERCOMPACT_ID.Value);
+			return base.Exists(REGISTERCOMPACT_ID.Value);
 		}
 
 		///<summary>
@@ -1618,7 +1618,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
 		///</summary>
 		public override bool Select()
 		{
-			return base.Select((ValueType)REGISTERCOMPACT_ID.Value);
+			return base.Select(REGISTERCOMPACT_ID.Value);
 		}
 
 		///<summary>
@@ -1626,7 +1626,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
 		///</summary>
 		public override void Delete()
 		{
-			this.Delete((ValueType)REGISTERCOMPACT_ID.Value);
+			this.Delete(REGISTERCOMPACT_ID.Value);
 		}
 		#endregion
 

@@ -414,7 +414,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
 		///</summary>
 		public bool Exists()
 		{
-			return base.Exists((ValueType)REVENUECONFIRM_ID.Value);
+			return base.Exists(REVENUECONFIRM_ID.Value);
 		}
 
 		///<summary>
@@ -422,7 +422,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
 		///</summary>
 		public override bool Select()
 		{
-			return base.Select((ValueType)REVENUECONFIRM_ID.Value);
+			return base.Select(REVENUECONFIRM_ID.Value);
 		}
 
 		///<summary>
@@ -430,7 +430,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
 		///</summary>
 		public override void Delete()
 		{
-			this.Delete((ValueType)REVENUECONFIRM_ID.Value);
+			this.Delete(REVENUECONFIRM_ID.Value);
 		}
 		#endregion
 

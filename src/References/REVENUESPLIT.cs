@@ -309,7 +309,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
 		///</summary>
 		public bool Exists()
 		{
-			return base.Exists((ValueType)REVENUESPLIT_ID.Value);
+			return base.Exists(REVENUESPLIT_ID.Value);
 		}
 
 		///<summary>
@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
 		///</summary>
 		public override bool Select()
 		{
-			return base.Select((ValueType)REVENUESPLIT_ID.Value);
+			return base.Select(REVENUESPLIT_ID.Value);
 		}
 
 		///<summary>
@@ -325,7 +325,7 @@ namespace SuperMap.RealEstate.HighWay.History.References
 		///</summary>
 		public override void Delete()
 		{
-			this.Delete((ValueType)REVENUESPLIT_ID.Value);
+			this.Delete(REVENUESPLIT_ID.Value);
 		}
 		#endregion
 
