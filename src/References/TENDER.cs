@@ -10,9 +10,8 @@ namespace SuperMap.RealEstate.HighWay.History.References
 	
 	using SuperMap.RealEstate.HighWay.History.Model;
 	using SuperMap.RealEstate.HighWay.History.Interface;
-	using ServiceInterface = SuperMap.RealEstate.HighWay.History.Interface.TableSchema_TENDER;
 	
-	public abstract class TENDER: BusinessModelLogging<SuperMap.RealEstate.HighWay.History.Model.TENDER,ServiceClient,ServiceInterface>,ITENDER
+	public abstract class TENDER: BusinessModelLogging<SuperMap.RealEstate.HighWay.History.Model.TENDER,ServiceClient,TableSchema_TENDER>,ITENDER
 	{		
 		#region 构造体
 

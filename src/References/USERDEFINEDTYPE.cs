@@ -10,9 +10,8 @@ namespace SuperMap.RealEstate.HighWay.History.References
 	
 	using SuperMap.RealEstate.HighWay.History.Model;
 	using SuperMap.RealEstate.HighWay.History.Interface;
-	using ServiceInterface = SuperMap.RealEstate.HighWay.History.Interface.TableSchema_USERDEFINEDTYPE;
 	
-	public abstract class USERDEFINEDTYPE: BusinessModelLogging<SuperMap.RealEstate.HighWay.History.Model.USERDEFINEDTYPE,ServiceClient,ServiceInterface>,IUSERDEFINEDTYPE
+	public abstract class USERDEFINEDTYPE: BusinessModelLogging<SuperMap.RealEstate.HighWay.History.Model.USERDEFINEDTYPE,ServiceClient,TableSchema_USERDEFINEDTYPE>,IUSERDEFINEDTYPE
 	{		
 		#region 构造体
 
