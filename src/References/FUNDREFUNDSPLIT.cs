@@ -19,10 +19,10 @@ namespace SuperMap.RealEstate.HighWay.History.References
 
         protected override ServiceClient CreateServerClientWithCertficate()
         {
-            ServiceClient p_serClient = new ServiceClient();
-            p_serClient.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
-            p_serClient.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(p_serClient.Endpoint);
-            return p_serClient;
+            ServiceClient client = new ServiceClient();
+            client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
+            client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
+            return client;
         }
 
         public override string KeyID

@@ -49,10 +49,10 @@ namespace SuperMap.RealEstate.HighWay.History.References
         #region 属性--------------------------------------------------
         protected override SuperMap.RealEstate.HighWay.History.References.ServiceClient CreateServerClientWithCertficate()
         {
-            SuperMap.RealEstate.HighWay.History.References.ServiceClient c = new SuperMap.RealEstate.HighWay.History.References.ServiceClient();
-            c.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
-            c.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(c.Endpoint);
-            return c;
+            SuperMap.RealEstate.HighWay.History.References.ServiceClient client = new SuperMap.RealEstate.HighWay.History.References.ServiceClient();
+            client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
+            client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
+            return client;
         }
 
 
